@@ -17,6 +17,11 @@ namespace DeviceDriver.AttributeIdTable
 		private static Hashtable mhtHash;
 
 		/// <summary>
+		/// DD name of the standard download menu.
+		/// </summary>
+		internal const string STDMENU_NAME_DOWNLOAD = "__DDC_ADDONS.0.__DDC__DOWNLOAD_MENU";
+
+		/// <summary>
 		/// Resolves a device-description name to the numeric object id used by the driver.
 		/// Table-index numbers differ from the ids returned: "__ANALOG_INPUT_BLOCK.0.ST_REV" is
 		/// table index 129 and returns id 295. A name not in the table returns 0. An unknown name
