@@ -1,10 +1,9 @@
 using Types;
-using CWB = CWBaseDefinitions;
 using DD  = DeviceDriver;
 
 namespace DeviceDriver.Types
 {
-  public class CAttrValueMembers : CAttrValueListValueBase
+  public partial class CAttrValueMembers : CAttrValueListValueBase
   {
     /// <summary>
     /// One entry in the member table. It pairs a label and a help text id with the attribute that
@@ -21,11 +20,11 @@ namespace DeviceDriver.Types
       /// The arguments are stored as given, with no checks. A reference that isn't a valid
       /// attribute index is kept and only shows up when it is looked up.
       /// </summary>
-      internal tMember_const(ushort label, ushort help, eAttributeIdx reference)
+      internal tMember_const(ushort f, ushort s, eAttributeIdx attrIdx)
       {
-        this.label = label;
-        this.help = help;
-        this.reference = reference;
+        this.label = f;
+        this.help = s;
+        this.reference = attrIdx;
       }
   
     }
