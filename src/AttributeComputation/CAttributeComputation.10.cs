@@ -2,8 +2,6 @@ using System.Reflection;
 using System.Diagnostics;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.Configuration;
-using DeviceDriver.Controller;
 using DeviceDriver.DeviceInteraction;
 using DEVDRVBase = DeviceDriver.Types;
 
@@ -36,9 +34,9 @@ namespace DeviceDriver.AttributeComputation
         	((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(8, 8, tListItemFlags.flgListItemEnable);
         	if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(9, 9, tListItemFlags.flgListItemEnable);
             
-            // The compute flag must be cleared before observers are told. Otherwise an observer
+            // ComputePending must be cleared before observers are told. Otherwise an observer
             // reading the attribute could see it as still being computed and ask for it again.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
             // Observers are notified only after every flag is set, so they never see a partly
             // built item list.
             me.AttributeInformObservers(attr, idx);
@@ -58,9 +56,9 @@ namespace DeviceDriver.AttributeComputation
         	if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.flgListItemEnable);			
         	((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 5, tListItemFlags.flgListItemEnable);
             
-            // The same order as the other menu applies here: clear the compute flag first, then
+            // The same order as the other menu applies here: clear ComputePending first, then
             // notify observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -68,13 +66,13 @@ namespace DeviceDriver.AttributeComputation
         /// This is a refresh relation. When the watched device value differs from the copy stored
         /// in this attribute, the dependent parameters are destroyed so they will be read again.
         /// Only the device register values are handled, and only when RefreshMode is not 1. In
-        /// every other case the method only clears the compute flag.
+        /// every other case the method only clears ComputePending.
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH1_HMIACCESSCODE_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
             // Offline values, and runs with RefreshMode 1, never destroy anything. They skip
             // straight to clearing the flag.
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM11_HMIACCESSCODE, idx);
@@ -97,9 +95,9 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            // The compute flag is cleared on every path, including when nothing changed. This
+            // ComputePending is cleared on every path, including when nothing changed. This
             // refresh relation does not notify observers.
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -110,7 +108,7 @@ namespace DeviceDriver.AttributeComputation
         {
             // The mode and index guard is the same as in every refresh relation here. Only the
             // device register values are compared.
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM14_SYSUNITVOLFLOW, idx);
@@ -129,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -138,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH3_SYSUNITTEMPERATURE_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM21_SYSUNITTEMPERATURE, idx);
@@ -151,7 +149,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -160,7 +158,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH4_SYSUNITMASSFLOW_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM16_SYSUNITMASSFLOW, idx);
@@ -176,7 +174,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -185,7 +183,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH5_SYSUNITSTDVOLFLOW_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM18_SYSUNITSTDVOLFLOW, idx);
@@ -201,7 +199,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -210,7 +208,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH6_SYSUNITDENSITY_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM20_SYSUNITDENSITY, idx);
@@ -225,7 +223,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -233,7 +231,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH7_SYSUNITNOMINALDIAMETER_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM22_SYSUNITNOMINALDIAMETER, idx);
@@ -247,7 +245,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -256,7 +254,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH8_SENSVORTEXPARASENSORBODYTYPE_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM41_SENSVORTEXPARASENSORBODYTYPE, idx);
@@ -271,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -280,7 +278,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH9_SUPERVISIONSIMMEASVAR_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM44_SUPERVISIONSIMMEASVAR_P72, idx);
@@ -294,7 +292,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -303,7 +301,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorFlow72_0_REFRESH10_PROCPARAASSIGNLOWFLOW_REFRESH_1_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_1
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM32_PROCPARAASSIGNLOWFLOW_P72, idx);
@@ -318,7 +316,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -326,7 +324,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbSrv72_0_REFRESH1_HMIACCESSCODE_REFRESH_2_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_2
                 var NewValue = (CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbSrv72_0_PARAM12_HMIACCESSCODE, idx);
@@ -339,7 +337,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -348,7 +346,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbSrv72_0_REFRESH2_SUPERVISIONRST_REFRESH_2_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_2
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbSrv72_0_PARAM19_SUPERVISIONRST, idx);
@@ -361,7 +359,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -370,7 +368,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorDisp_0_REFRESH1_HMIACCESSCODE_REFRESH_3_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_3
                 var NewValue = (CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM11_HMIACCESSCODE, idx);
@@ -384,7 +382,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -392,7 +390,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorDisp_0_REFRESH2_HMIPRIVATECODE_REFRESH_3_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_3
                 var NewValue = (CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM13_HMIPRIVATECODE, idx);
@@ -405,7 +403,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -414,7 +412,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorDisp_0_REFRESH3_HMITST_REFRESH_3_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         {
-            if (idx == eOnOfflineIdx.idxDevRegValues && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 // Destructive REFRESH_3
                 var NewValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM22_HMITST, idx);
@@ -427,7 +425,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, tAttributeFlags.flgStateCompute);
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
         }
     }
 }

@@ -7,11 +7,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
-        /// The logger takes its name from the declaring type, so its messages can be filtered per
-        /// class.
-        /// </summary>
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
-        /// <summary>
         /// Per-attribute table indexed by (int)eAttributeIdx. An entry's StartCompute may be null,
         /// and callers check for that before invoking it.
         /// </summary>
@@ -21,11 +16,11 @@ namespace DeviceDriver.AttributeComputation
         /// Refresh relation. When the line assignment read from the device differs from the copy
         /// kept in this attribute, the dependent hundred-percent value is destroyed so that it is
         /// read again. This runs only online and only when RefreshMode is not 1. In every other
-        /// case the method only clears INVALID.
+        /// case the method only clears ComputePending.
         /// </summary>
         private static void StartCompute_attrIdx_tbVorDisp_0_REFRESH4_HMIASSIGNLINE_REFRESH_3_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueEnum2 deviceValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM14_HMIASSIGNLINE, idx);
                 CAttrValueEnum2 storedValue = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -40,9 +35,9 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            // INVALID is cleared on every path, including offline and refresh mode 1, so the
-            // attribute is never left INVALID after this computation.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            // ComputePending is cleared on every path, including offline and refresh mode 1, so the
+            // attribute is never left pending after this computation.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -51,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorDisp_0_REFRESH5_HMIASSIGNLINE2_REFRESH_3_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueEnum2 deviceValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx);
                 CAttrValueEnum2 storedValue = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -62,7 +57,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -71,7 +66,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorTot_0_REFRESH1_TOTASSIGN_REFRESH_4_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueEnum2 deviceValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx);
                 CAttrValueEnum2 storedValue = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -82,7 +77,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -91,7 +86,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorTot_0_REFRESH2_HMIACCESSCODE_REFRESH_4_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueReal4 deviceValue = (CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorTot_0_PARAM11_HMIACCESSCODE, idx);
                 CAttrValueReal4 storedValue = (CAttrValueReal4)me.AttributeGetValue(attr, idx);
@@ -102,7 +97,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -111,7 +106,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorTot_0_REFRESH3_TOTRST_REFRESH_4_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueEnum2 deviceValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorTot_0_PARAM16_TOTRST, idx);
                 CAttrValueEnum2 storedValue = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -122,7 +117,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -130,7 +125,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorTot_0_REFRESH4_TOTALLRST_REFRESH_4_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueEnum2 deviceValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorTot_0_PARAM17_TOTALLRST, idx);
                 CAttrValueEnum2 storedValue = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -141,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -150,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorDiag_0_REFRESH1_HMIACCESSCODE_REFRESH_5_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueReal4 deviceValue = (CAttrValueReal4)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDiag_0_PARAM13_HMIACCESSCODE, idx);
                 CAttrValueReal4 storedValue = (CAttrValueReal4)me.AttributeGetValue(attr, idx);
@@ -161,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -170,7 +165,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_tbVorDiag_0_REFRESH2_SUPERVISIONRST_REFRESH_5_cil_refresh_relation_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {
-            if (idx == global::Types.eOnOfflineIdx.ONLINE && me.m_DeviceInteraction.RefreshMode != 1)
+            if (idx == global::Types.eOnOfflineIdx.OnLine && me.m_DeviceInteraction.RefreshMode != 1)
             {
                 CAttrValueEnum2 deviceValue = (CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDiag_0_PARAM17_SUPERVISIONRST, idx);
                 CAttrValueEnum2 storedValue = (CAttrValueEnum2)me.AttributeGetValue(attr, idx);
@@ -181,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
                     me.AttributeSetValue(attr, idx, (CAttributeValueBase)deviceValue.Clone());
                 }
             }
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
         }
 
         /// <summary>
@@ -193,14 +188,14 @@ namespace DeviceDriver.AttributeComputation
         {
             ushort newUnit = 0;
             ushort oldUnit = 0;
-            // informObserver is false because this method clears INVALID and informs observers
+            // informObserver is false because this method clears ComputePending and informs observers
             // itself, and only after the dependent values have been handled.
             StartCompute_attrIdx___analog_input_block_0_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
             // An old unit of 0 means no unit has been recorded yet, so there is nothing to convert
             // from. An unchanged unit needs no work either.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                if (idx == global::Types.eOnOfflineIdx.OFFLINE)
+                if (idx == global::Types.eOnOfflineIdx.OffLine)
                 {
                     // While an upload or download is active, the stored values are left
                     // unconverted.
@@ -236,9 +231,9 @@ namespace DeviceDriver.AttributeComputation
                     me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0, idx);
                 }
             }
-            // INVALID is cleared and observers are informed on every path, even when the unit did
+            // ComputePending is cleared and observers are informed on every path, even when the unit did
             // not change or nothing was converted.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -270,11 +265,11 @@ namespace DeviceDriver.AttributeComputation
             // caller compares the two.
             oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
-            // Callers that convert dependent values pass false, then clear INVALID and inform
+            // Callers that convert dependent values pass false, then clear ComputePending and inform
             // observers once the conversion is done.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -293,7 +288,7 @@ namespace DeviceDriver.AttributeComputation
             // As above, an old unit of 0 or an unchanged unit leaves every value untouched.
             if (oldUnit != newUnit && oldUnit != 0)
             {
-                if (idx == global::Types.eOnOfflineIdx.OFFLINE)
+                if (idx == global::Types.eOnOfflineIdx.OffLine)
                 {
                     // Values are not converted while an upload or download is active.
                     if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -371,8 +366,8 @@ namespace DeviceDriver.AttributeComputation
                     me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE, idx);
                 }
             }
-            // INVALID is cleared and observers are informed on every path.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+            // ComputePending is cleared and observers are informed on every path.
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -401,7 +396,7 @@ namespace DeviceDriver.AttributeComputation
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.INVALID);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
                 me.AttributeInformObservers(attr, idx);
             }
         }

@@ -2,22 +2,9 @@ namespace DeviceDriver.AttributeComputation
 {
 	using DeviceDriver;
 	using DeviceDriver.Types;
-	using DeviceDriver.DeviceAttributes;
-	using DeviceDriver.DeviceMethods;
-	using DeviceDriver.DeviceParameters;
-	using DeviceDriver.DeviceValues;
-
-	using DDLBasedefinitions;
-	using DDLVariables;
-	using DeviceDriver.Error;
-	using DeviceDriver.DDLEnumsNew;
-	using Protocols2DeviceDriver;
-	using DeviceDriverStartApi;
 
 
-	using CommonTypes;
-	using DdbDictionaryServices;
-	using DdbVariableServices;
+
 
 	using SDKFFPROTOCOLLib;
 

@@ -1,4 +1,3 @@
-using HsTypes;
 
 using AttrIdx = DeviceDriver.Types.eAttributeIdx;
 using ParamIdx = DeviceDriver.Types.eParamIdx;
@@ -31,7 +30,7 @@ namespace DeviceDriver.AttributeComputation
         {
 
             // The cast throws if the parameter value is not a CAttrValueEnum2. Nothing after it
-            // then runs, so the Computed flag stays set and no observer is told.
+            // then runs, so ComputePending stays set and no observer is told.
             switch ( ( (DeviceDriver.Types.CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_tbVorFlow72_0_PARAM44_SUPERVISIONSIMMEASVAR_P72, idx)).value)
                 {
 
@@ -730,9 +729,9 @@ namespace DeviceDriver.AttributeComputation
 
             // This runs on every path through the switch, including unmatched codes, so the
             // attribute is never left marked as pending after a normal return.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Computed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
             // Observers are told after the flag is removed. Anyone reading the attribute from the
-            // notification therefore sees it without the Computed flag.
+            // notification therefore sees it without ComputePending.
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -764,7 +763,7 @@ namespace DeviceDriver.AttributeComputation
                 }
 
             // This is reached on every normal return, whether or not a case matched.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.Computed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.ComputePending);
             // Notification comes last, so observers see the final string id and the cleared flag
             // together.
             me.AttributeInformObservers(attr, idx);

@@ -1,10 +1,8 @@
 using System;
 using Types;
-using DeviceDriver.CommDTMIf;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using SDKFFPROTOCOLLib;
-using DeviceDriver.DebugLayer;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -467,9 +465,9 @@ namespace DeviceDriver.AttributeComputation
                     }
                     break;
             }
-            // Clearing FlagNeverRead happens on every path, including those that wrote no new id,
+            // Clearing ComputePending happens on every path, including those that wrote no new id,
             // so the attribute counts as read even when its label was left unchanged.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.FlagNeverRead));
+            me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.ComputePending));
             // Observers are told only after the label is written and the flag cleared, so anything
             // they read back sees the final string id and flag state; moving this call earlier
             // would hand them the stale value.

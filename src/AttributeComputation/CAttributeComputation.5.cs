@@ -14,7 +14,7 @@ namespace DeviceDriver.AttributeComputation
     static void StartCompute_attrIdx_tbVorTot_0_PARAM13_TOTSUM_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       // Groups other than 0xF011, 0xF010, 0xF012 and 0xF017 leave the attribute value untouched.
-      // The dirty flag is still cleared and observers are still told, so the value from the last
+      // ComputePending is still cleared and observers are still told, so the value from the last
       // computation stays on display as if it were fresh.
       ushort temp = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx)).value;
       switch(temp)
@@ -185,16 +185,16 @@ namespace DeviceDriver.AttributeComputation
         default: //else
           break;
       }
-      // The dirty flag is cleared only after the value has been set, and observers are told only
+      // ComputePending is cleared only after the value has been set, and observers are told only
       // after that. An observer that reads the attribute then sees the new value and a clean
       // state. Reversing these steps would let observers see a stale or still-dirty attribute.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute tbVorTot_0_PARAM13_TOTSUM_cil_constant_unit_attr
     #region __resource_block_2_0_PARAM2_TAG_DESC_cil_handling_attr
     /// <summary>
-    /// Sets the tag description to read-only or enabled. The rule is the shared handling rule that
+    /// Sets the tag description to ReadWrite or ReadOnly. The rule is the shared handling rule that
     /// is repeated word for word for the strategy, alert key, permitted and normal modes, grant,
     /// deny and block tag. Any change to this rule must be made in every copy, or those attributes
     /// will disagree.
@@ -203,16 +203,16 @@ namespace DeviceDriver.AttributeComputation
     {
       // Operator precedence gives (dataset state 0 OR (write lock 1 AND mode bit 128 set)) AND
       // (HMI locking 0xF203 OR 0xF204), OR download active. So an active download alone makes the
-      // attribute read-only. The data-set and write-lock conditions matter only while the HMI
+      // attribute ReadWrite. The data-set and write-lock conditions matter only while the HMI
       // locking value is one of those two codes.
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      // Every path clears the dirty flag and then notifies observers, whichever handling value was
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      // Every path clears ComputePending and then notifies observers, whichever handling value was
       // chosen. The flag is cleared before notification so observers do not trigger another
       // computation of the same attribute.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM2_TAG_DESC_cil_handling_attr
@@ -222,10 +222,10 @@ namespace DeviceDriver.AttributeComputation
       // Same condition as the tag description. It reads the resource block's own actual mode for
       // bit 128.
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM3_STRATEGY_cil_handling_attr
@@ -233,10 +233,10 @@ namespace DeviceDriver.AttributeComputation
     static void StartCompute_attrIdx___resource_block_2_0_PARAM4_ALERT_KEY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM4_ALERT_KEY_cil_handling_attr
@@ -245,12 +245,12 @@ namespace DeviceDriver.AttributeComputation
     {
       // Unlike the other handling computations here, the mode target uses the write lock alone.
       // Data-set state, HMI locking and download state have no effect on it, so it can stay
-      // enabled during a download.
+      // ReadOnly during a download.
       if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM5_MODE_BLK1_TARGET_cil_handling_attr
@@ -258,13 +258,13 @@ namespace DeviceDriver.AttributeComputation
     static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       // The permitted and normal mode attributes follow the shared rule, not the write-lock-only
-      // rule used for the target mode. With write lock 1, the target can be read-only while these
-      // two remain enabled.
+      // rule used for the target mode. With write lock 1, the target can be ReadWrite while these
+      // two remain ReadOnly.
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED_cil_handling_attr
@@ -272,10 +272,10 @@ namespace DeviceDriver.AttributeComputation
     static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_cil_handling_attr
@@ -287,10 +287,10 @@ namespace DeviceDriver.AttributeComputation
     static void StartCompute_attrIdx___resource_block_2_0_PARAM14_GRANT_DENY1_GRANT_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM14_GRANT_DENY1_GRANT_cil_handling_attr
@@ -298,25 +298,25 @@ namespace DeviceDriver.AttributeComputation
     static void StartCompute_attrIdx___resource_block_2_0_PARAM14_GRANT_DENY2_DENY_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_PARAM14_GRANT_DENY2_DENY_cil_handling_attr
     #region __resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG_cil_handling_attr
     /// <summary>
-    /// The block tag character attribute follows the shared rule, including becoming read-only
+    /// The block tag character attribute follows the shared rule, including becoming ReadWrite
     /// whenever a download is active.
     /// </summary>
     static void StartCompute_attrIdx___resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
     {
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __resource_block_2_0_CHAR0___res_2_character1_BLOCK_TAG_cil_handling_attr
@@ -327,10 +327,10 @@ namespace DeviceDriver.AttributeComputation
       // input block's own actual mode. A write-locked device therefore locks this tag only while
       // this block's mode has bit 128 set.
       if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0||(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1&&(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0))&&(((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF203||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 0xF204)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_READ_ONLY;
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadWrite;
       else
-        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ATTRHANDLING_ENABLED;
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.DirtyFlag);
+        ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.ReadOnly;
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
       me.AttributeInformObservers(attr, idx);
     }
     #endregion compute method for attribute __analog_input_block_0_PARAM2_TAG_DESC_cil_handling_attr

@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.XmlInterface;
 using DeviceDriver.DeviceInteraction;
 
 
@@ -20,13 +19,13 @@ namespace DeviceDriver.AttributeComputation
 // Because && binds tighter than ||, this reads as ((dataset state 0 || (write lock 1 && bit 128 of
 // the actual mode set)) && local display lock 61955 or 61956) || download active 1. An active
 // download alone grants ReadWrite. Otherwise both the first group and the display lock test must
-// hold, and every other combination leaves the setting Read.
+// hold, and every other combination leaves the setting ReadOnly.
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
 // This runs only after the new handling is stored, so the attribute is never marked valid while
 // still holding the previous value.
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
-// Observers come last so they see the stored handling with Invalid already cleared. Moving this
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
+// Observers come last so they see the stored handling with ComputePending already cleared. Moving this
 // above the two steps before it would hand them a stale or still-invalid value.
 me.AttributeInformObservers(attr, idx);
 
@@ -41,10 +40,10 @@ me.AttributeInformObservers(attr, idx);
 
 // Same rule as the units-index handler. Example: dataset state 1, write lock 1, actual mode 136.
 // Since 136 & 128 = 128, a display lock of 61956 yields ReadWrite. With mode 8, 8 & 128 = 0, so
-// the result is Read unless a download is active.
+// the result is ReadOnly unless a download is active.
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -58,10 +57,10 @@ me.AttributeInformObservers(attr, idx);
 
 // Each cast assumes the value object is of the type written. Any other type throws
 // InvalidCastException, and a null value throws NullReferenceException on .value. Either way the
-// handling, the Invalid flag and the observers are left untouched.
+// handling, ComputePending and the observers are left untouched.
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -78,8 +77,8 @@ me.AttributeInformObservers(attr, idx);
 // second time only when the first read is not 61955. The download flag is read only when
 // everything before it is false.
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -92,8 +91,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -106,8 +105,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -120,8 +119,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -134,8 +133,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -148,8 +147,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -162,8 +161,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -176,8 +175,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -190,8 +189,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}
@@ -204,8 +203,8 @@ me.AttributeInformObservers(attr, idx);
 		{
 
 if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0) && (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 || ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1) ( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadWrite;
-else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.Read;
-me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+else( (CAttrValueHandling)me.AttributeGetValue(attr, idx) ) .value = eHandling.ReadOnly;
+me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 me.AttributeInformObservers(attr, idx);
 
 		}

@@ -8,7 +8,7 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
-        /// Sets the handling attribute for IO_OPTS to Schattiert or enabled from five device
+        /// Sets the handling attribute for IO_OPTS to ReadWrite or ReadOnly from five device
         /// parameters. Every read and the write use the same idx, so the result for one idx depends
         /// only on parameter values held under that idx.
         /// </summary>
@@ -16,7 +16,7 @@ namespace DeviceDriver.AttributeComputation
         {
             // Because && binds tighter than ||, this reads as ((dataset state is 0, or write lock
             // is 1 with bit 128 of the actual mode set) and the display locking state is 61955 or
-            // 61956) or download active is 1. An active download therefore sets Schattiert on its
+            // 61956) or download active is 1. An active download therefore sets ReadWrite on its
             // own, whatever the other four parameters hold. Moving the last line inside the
             // preceding parentheses would change that. The leading true only starts the chain and
             // has no effect on the result.
@@ -27,11 +27,11 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
             // This runs only after the handling value has been written. Observers informed on the
-            // next line therefore see the new value with the changed flag already cleared. If
+            // next line therefore see the new value with ComputePending already cleared. If
             // evaluating the condition throws, neither this step nor the notification runs.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             // Observers are informed on every run, even when the computed handling equals the one
             // already stored, since no comparison is made.
             me.AttributeInformObservers (attr, idx);
@@ -50,8 +50,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -68,8 +68,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -86,8 +86,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -104,8 +104,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -122,8 +122,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -140,8 +140,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -158,8 +158,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -176,8 +176,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -194,8 +194,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -212,8 +212,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -230,8 +230,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
 
@@ -248,8 +248,8 @@ namespace DeviceDriver.AttributeComputation
                 &&  ((((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61955) 
                     ||(((CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING,idx))).value==61956)) 
                 ||(((CAttrValueEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx))).value==1)
-            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.Schattiert;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.enabled;
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.changed);
+            ) ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadWrite;            else ((CAttrValueHandling)(me.AttributeGetValue (attr, idx))).value = eHandling.ReadOnly;
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
             me.AttributeInformObservers (attr, idx);
         }
     }

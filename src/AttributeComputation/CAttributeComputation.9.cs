@@ -22,9 +22,9 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			// The value is written before the not-updated flag is cleared. Observers notified on
+			// The value is written before ComputePending is cleared. Observers notified on
 			// the next line therefore never see a cleared flag next to a stale value.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			// Notification always happens, even when the computed value matches the previous one.
 			// Observers must cope with repeated calls that carry no change.
 			me.AttributeInformObservers (attr, idx);
@@ -46,7 +46,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// Clear the flag only after the value is stored, so observers never read a stale value
 			// as current.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -64,7 +64,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -80,7 +80,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -96,7 +96,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -112,7 +112,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -128,7 +128,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -143,7 +143,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -158,7 +158,7 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -174,146 +174,146 @@ namespace DeviceDriver.AttributeComputation
 				else
 				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// Clear every hide flag first, then hide ranges again. Without the reset, items hidden by
-		/// an earlier locking state would stay hidden after it changes.
+		/// Clear every enable flag first, then enable ranges again. Without the reset, items enabled by
+		/// an earlier locking state would stay enabled after it changes.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU11_OperationMode_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 // Item 2 is hidden in both locking states 61955 and 61956. The menus below hide
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 // Item 2 is enabled in both locking states 61955 and 61956. The menus below enable
 				 // their optional items in 61956 only.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61955) ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61955) ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			// Run only after all item flags are final, so observers see one complete hidden set.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			// Run only after all item flags are final, so observers see one complete enabled set.
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// Item 0 is always hidden. Item 1 is hidden only in locking state 61956, so in other
+		/// Item 0 is always enabled. Item 1 is enabled only in locking state 61956, so in other
 		/// states only the reset leaves it visible.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU14_TotHandling_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 				 // The item stays visible unless this branch runs, because the reset at the start
 				 // cleared it.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// Items 0 to 1 and 3 to 8 are always hidden. Only item 2 depends on the locking state.
+		/// Items 0 to 1 and 3 to 8 are always enabled. Only item 2 depends on the locking state.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU15_Comm_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 				 // Hide item 2 only in locking state 61956.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// Items 0 to 3 and 5 to 6 are always hidden. Items 4 and 7 to 8 are hidden only in locking
+		/// Items 0 to 3 and 5 to 6 are always enabled. Items 4 and 7 to 8 are enabled only in locking
 		/// state 61956.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU18_SensData_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 				 // Each conditional range re-reads the locking parameter. Both reads use the same
 				 // idx, so they give the same state.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// Items 0 to 3 are always hidden. Items 4 to 6 are hidden only in locking state 61956.
+		/// Items 0 to 3 are always enabled. Items 4 to 6 are enabled only in locking state 61956.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU19_Supervision_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// The always-hidden items are 0, 2, 5 and 8. Items 1, 3 to 4, 6 to 7 and 9 are hidden only
+		/// The always-enabled items are 0, 2, 5 and 8. Items 1, 3 to 4, 6 to 7 and 9 are enabled only
 		/// in locking state 61956.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU22_AmplifierVersion_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 // The hidden ranges alternate in a fixed order. Locking state 61956 hides all ten
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 // The enabled ranges alternate in a fixed order. Locking state 61956 enables all ten
 				 // items, 0 to 9.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,4, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,5, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 6,7, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 8,8, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 9,9, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,4, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,5, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 6,7, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 8,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 9,9, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// The offline operation mode menu mirrors the online hiding rules item for item.
+		/// The offline operation mode menu mirrors the online enabling rules item for item.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU28_OperationMode_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 // Item 2 is hidden for locking states 61955 and 61956, the same as online.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61955) ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 // Item 2 is enabled for locking states 61955 and 61956, the same as online.
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61955) ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
 		/// <summary>
-		/// The offline totalizer handling menu mirrors the online one: item 0 is always hidden, and
+		/// The offline totalizer handling menu mirrors the online one: item 0 is always enabled, and
 		/// item 1 only in state 61956.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU31_TotHandling_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -324,12 +324,12 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU32_Comm_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -340,13 +340,13 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU35_SensData_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 
@@ -357,13 +357,13 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU36_Supervision_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgISelItemHide ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, (tListItemFlags)(tListItemFlags.flgISelItemHide ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
 			}
-			// Clear the flag after the hiding pass, so observers are not told about a partly
+			// Clear the flag after the enabling pass, so observers are not told about a partly
 			// updated item list.
-			me.AttributeDelFlags (attr, idx, tAttributeFlags.flgAttrNotUpdated);
+			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
 		}
 	}

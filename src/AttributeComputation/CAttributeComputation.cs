@@ -4,10 +4,6 @@ using Types;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
-using TypesLibrary;
-using DebuggerLayer;
-using UI_MainWindow;
-using CWBaseDefinitions;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -154,10 +150,10 @@ private static void StartCompute_attrIdx_tbVorFlow72_0_PARAM15_MEASVARMASSFLOW_c
                     }
 
 
-				// The computed flag is cleared only after the switch has written the label, so
+				// ComputePending is cleared only after the switch has written the label, so
 				// observers notified on the next line never see the flag gone while the old label
 				// is still in place.
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.att_computed);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 				// Observers are informed even when no case matched and the label was left
 				// unchanged, so a refresh happens on every run.
 				me.AttributeInformObservers(attr, idx);
@@ -293,7 +289,7 @@ private static void StartCompute_attrIdx_tbVorFlow72_0_PARAM17_MEASVARSTDVOLFLOW
                     }
 
 
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.att_computed);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 				me.AttributeInformObservers(attr, idx);
 }
 
@@ -431,7 +427,7 @@ private static void StartCompute_attrIdx_tbVorFlow72_0_PARAM26_PROCPARAFIXREFDEN
                     }
 
 
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.att_computed);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 				me.AttributeInformObservers(attr, idx);
 }
 
@@ -457,7 +453,7 @@ private static void StartCompute_attrIdx_tbVorFlow72_0_PARAM30_PROCPARAMATINGPIP
                     }
 
 
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.att_computed);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
 				me.AttributeInformObservers(attr, idx);
 }
 

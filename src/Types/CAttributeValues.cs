@@ -31,6 +31,9 @@ namespace DeviceDriver.Types
     public abstract string GetValueString();
 
     public new virtual Type GetType() => base.GetType();
+
+    /// <summary>Takes a value of any numeric kind, converted to this value's own kind.</summary>
+    internal virtual void SetValueAnyType(object newValue) { }
   }
 
   /// <summary>
@@ -58,6 +61,8 @@ namespace DeviceDriver.Types
     public override ValueType GetValueAnyType() => value;
 
     public override string GetValueString() => value.ToString();
+
+    internal override void SetValueAnyType(object newValue) { value = (T)Convert.ChangeType(newValue, typeof(T)); }
 
     public byte[] GetValueBytes() => MemoryMarshal.AsBytes(MemoryMarshal.CreateSpan(ref value, 1)).ToArray();
 
