@@ -13,7 +13,8 @@ class Program
 {
   static FFDevice device = new FFDevice();
   static CDeviceInteraction deviceInteraction = new CDeviceInteraction(device);
-  static CAttributeComputation driver = new CAttributeComputation(deviceInteraction, new SDKModule());
+  static SDKModule sdkModule = new SDKModule();
+  static CAttributeComputation driver = new CAttributeComputation(deviceInteraction, sdkModule);
 
   static void Main()
   {
@@ -30,6 +31,15 @@ class Program
     deviceInteraction.SetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, eOnOfflineIdx.OnLine, 61956, null);
     deviceInteraction.SetValue(eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, eOnOfflineIdx.OnLine, 61440, null);
     ObserveAll(eOnOfflineIdx.OnLine);
+
+    Console.WriteLine("DD method set_Access_Mode with the private code 1234, then PerformIdentCheck offline");
+    Write(eParamIdx.idxParam_tbVorDisp_0_PARAM13_HMIPRIVATECODE, BitConverter.GetBytes(1234f));
+    deviceInteraction.SetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM11_HMIACCESSCODE, eOnOfflineIdx.OnLine, 1234f, null);
+    driver.TriggerMethodExecute(eAttributeIdx.attrIdx_DTMObjects_0_METHOD6_set_Access_Mode_cil_method_definition_attr, eOnOfflineIdx.OnLine, false, false, status => Console.WriteLine("set_Access_Mode: " + status));
+    Console.WriteLine("HMISTATELOCKING is now " + ((CAttrValueSingleValueBase)deviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, eOnOfflineIdx.OnLine)).GetValueString());
+    ObserveAll(eOnOfflineIdx.OnLine);
+    driver.TriggerMethodExecute(eAttributeIdx.attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr, eOnOfflineIdx.OffLine, false, false, status => Console.WriteLine("PerformIdentCheck: " + status));
+    Console.WriteLine("ident check result " + ((CAttrValueSingleValueBase)deviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.OffLine)).GetValueString() + ", messages: " + sdkModule.Messages.Count);
   }
 
   static void Write(eParamIdx param, byte[] bytes) => device.Write(deviceInteraction.DevParameterGetTLOId(param), bytes);

@@ -19,7 +19,8 @@ namespace DeviceDriver.AttributeComputation
     }
 
     /// <summary>
-    /// Registers each StartCompute_&lt;attribute&gt; under its attribute, and gives every attribute
+    /// Registers each StartCompute_&lt;attribute&gt; and each CDDMethod.DDMethod_&lt;attribute&gt;
+    /// under its attribute, and gives every attribute
     /// the value it starts with, by its kind.
     /// </summary>
     static CAttributeComputation()
@@ -29,6 +30,13 @@ namespace DeviceDriver.AttributeComputation
       foreach (MethodInfo method in typeof(CAttributeComputation).GetMethods(BindingFlags.NonPublic | BindingFlags.Static))
         if (method.Name.StartsWith("StartCompute_") && Enum.TryParse(method.Name.Substring("StartCompute_".Length), out eAttributeIdx attr))
           computes[(int)attr] = method.CreateDelegate<tStartCompute>();
+      bool[] isDDMethod = new bool[names.Length];
+      foreach (MethodInfo method in typeof(DDMethods.CDDMethod).GetMethods(BindingFlags.NonPublic | BindingFlags.Static))
+        if (method.Name.StartsWith("DDMethod_") && Enum.TryParse(method.Name.Substring("DDMethod_".Length), out eAttributeIdx attr))
+        {
+          computes[(int)attr] = method.CreateDelegate<tStartCompute>();
+          isDDMethod[(int)attr] = true;
+        }
 
       CAttributeValueBase[] startValues = new CAttributeValueBase[names.Length];
       for (int attr = 0; attr < names.Length; attr++)
@@ -39,7 +47,7 @@ namespace DeviceDriver.AttributeComputation
 
       Attribute_const = new tAttribute_const[names.Length];
       for (int attr = 0; attr < names.Length; attr++)
-        Attribute_const[attr] = new tAttribute_const(computes[attr], startValues[attr]);
+        Attribute_const[attr] = new tAttribute_const(computes[attr], startValues[attr], isDDMethod[attr]);
     }
 
     private static CAttributeValueBase StartValue(string name)

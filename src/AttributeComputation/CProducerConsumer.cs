@@ -23,18 +23,24 @@ namespace DeviceDriver.AttributeComputation
   internal delegate void tStartCompute(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx);
 
   /// <summary>
-  /// One attribute: the method that computes it, if any, and the value it starts with.
+  /// One attribute: the method that computes it or the DD method it runs, if any, and the value it
+  /// starts with.
   /// </summary>
   internal class tAttribute_const
   {
     internal readonly tStartCompute StartCompute;
     internal readonly CAttributeValueBase StartValue;
+    internal readonly bool IsDDMethod;
 
-    internal tAttribute_const(tStartCompute startCompute, CAttributeValueBase startValue)
+    internal tAttribute_const(tStartCompute startCompute, CAttributeValueBase startValue, bool isDDMethod)
     {
       StartCompute = startCompute;
       StartValue = startValue;
+      IsDDMethod = isDDMethod;
     }
+
+    /// <summary>An attribute whose value is computed.</summary>
+    internal bool IsComputed => StartCompute != null && !IsDDMethod;
   }
 
   /// <summary>
@@ -62,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
         {
           tAttribute_const attribute = CAttributeComputation.Attribute_const[attr];
           values[attr, idx] = (CAttributeValueBase)attribute.StartValue?.Clone();
-          flags[attr, idx] = attribute.StartCompute != null ? tAttributeFlags.ComputePending : 0;
+          flags[attr, idx] = attribute.IsComputed ? tAttributeFlags.ComputePending : 0;
           observers[attr, idx] = new List<tObserverCallBack>();
         }
       deviceInteraction.AttributeComputationProdCons = this;
@@ -103,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
     public IAttributeValueBase TriggerObserve(eAttributeIdx attr, eOnOfflineIdx idx, out tAttributeFlags attrFlags, out tParamFlags paramFlags)
     {
       tStartCompute compute = CAttributeComputation.Attribute_const[(int)attr].StartCompute;
-      if (compute != null && (flags[(int)attr, (int)idx] & tAttributeFlags.ComputePending) != 0)
+      if (CAttributeComputation.Attribute_const[(int)attr].IsComputed && (flags[(int)attr, (int)idx] & tAttributeFlags.ComputePending) != 0)
         compute((CAttributeComputation)this, attr, idx);
       eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
       paramFlags = param != eParamIdx.noParamIdx ? m_DeviceInteraction.DevParameterGetFlags(param) : 0;
@@ -122,12 +128,35 @@ namespace DeviceDriver.AttributeComputation
     public void ValueUpdate(eParamIdx param, eOnOfflineIdx idx)
     {
       for (int attr = 0; attr < flags.GetLength(0); attr++)
-        if (CAttributeComputation.Attribute_const[attr].StartCompute != null)
+        if (CAttributeComputation.Attribute_const[attr].IsComputed)
           flags[attr, (int)idx] |= tAttributeFlags.ComputePending;
       InformObservers(CAttributeIdx.ParamIdx2ValueAttrIdx(param), idx, m_DeviceInteraction.DevParameterGetFlags(param));
       for (int attr = 0; attr < flags.GetLength(0); attr++)
         if (observers[attr, (int)idx].Count > 0 && (flags[attr, (int)idx] & tAttributeFlags.ComputePending) != 0)
           TriggerObserve((eAttributeIdx)attr, idx, out _, out _);
+    }
+
+    /// <summary>
+    /// Runs a DD method, with or without access to the GUI, and calls back with how it ended.
+    /// </summary>
+    public void TriggerMethodExecute(eAttributeIdx attr, eOnOfflineIdx idx, bool guiAccess, bool isAbortMethod, tMethodExecCallBack callback)
+    {
+      bool outerGuiAccess = DDMethods.CDDMethodThread.guiAccessAllowed;
+      DDMethods.CDDMethodThread.guiAccessAllowed = guiAccess;
+      eMethodExecStatus status = eMethodExecStatus.Finished;
+      try
+      {
+        CAttributeComputation.Attribute_const[(int)attr].StartCompute((CAttributeComputation)this, attr, idx);
+      }
+      catch (System.Exception)
+      {
+        status = eMethodExecStatus.Aborted;
+      }
+      finally
+      {
+        DDMethods.CDDMethodThread.guiAccessAllowed = outerGuiAccess;
+      }
+      callback?.Invoke(status);
     }
 
     private tAttributeFlags AttributeFlags(eAttributeIdx attr, eOnOfflineIdx idx)

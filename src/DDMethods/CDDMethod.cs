@@ -798,7 +798,7 @@ namespace DeviceDriver.DDMethods
 			/// </summary>
 			public bool WaitGetReceivedData(int timeOutMsec, out IAttributeValueBase value, out tAttributeFlags attrflags, out tParamFlags paramflags, out int Attr, out eOnOfflineIdx Status)
 			{
-				bool rc = _ReceivedEvent.WaitOne(timeOutMsec, false);
+				bool rc = _receivedCallbacks.Count > 0 || (_ReceivedEvent.WaitOne(timeOutMsec, false) && _receivedCallbacks.Count > 0);
 				if (rc)
 				{
 					lock (_receivedCallbacks.SyncRoot)
@@ -2145,16 +2145,16 @@ namespace DeviceDriver.DDMethods
 
 			AppendToBackup(context, id, member_id, paramVal.GetValueBytes());
 
-			if (paramVal is CParamValueReal4)
+			if (paramVal is CAttrValueReal4)
 			{
 				RetVal = eBIRC.BLTIN_SUCCESS;
-				(paramVal as CParamValueReal4).value = System.Convert.ToSingle(value);
+				(paramVal as CAttrValueReal4).value = System.Convert.ToSingle(value);
 			}
 			else
-				if (paramVal is CParamValueReal8)
+				if (paramVal is CAttrValueReal8)
 				{
 					RetVal = eBIRC.BLTIN_SUCCESS;
-					(paramVal as CParamValueReal8).value = value;
+					(paramVal as CAttrValueReal8).value = value;
 				}
 			return (int)RetVal;
 		}
@@ -2177,16 +2177,16 @@ namespace DeviceDriver.DDMethods
 
 			AppendToBackup(context, id, member_id, paramVal.GetValueBytes());
 
-			if (paramVal is CParamValueReal4)
+			if (paramVal is CAttrValueReal4)
 			{
 				RetVal = eBIRC.BLTIN_SUCCESS;
-				(paramVal as CParamValueReal4).value = System.Convert.ToSingle(value);
+				(paramVal as CAttrValueReal4).value = System.Convert.ToSingle(value);
 			}
 			else
-				if (paramVal is CParamValueReal8)
+				if (paramVal is CAttrValueReal8)
 				{
 					RetVal = eBIRC.BLTIN_SUCCESS;
-					(paramVal as CParamValueReal8).value = value;
+					(paramVal as CAttrValueReal8).value = value;
 				}
 			return (int)RetVal;
 		}
