@@ -177,14 +177,20 @@ namespace DeviceDriver.Types
         itemFlags[i] |= flags;
     }
 
-    /// <summary>The item count of a menu's list: the next list's start less its own.</summary>
-    internal static int MenuItemCount(eMenuItemListIdx list)
+    /// <summary>The item count of a menu's list.</summary>
+    internal static int MenuItemCount(eMenuItemListIdx list) => ListLength<eMenuItemListIdx>((int)list);
+
+    /// <summary>
+    /// The length of a list in a table laid out by the start values of TEnum, whose largest value
+    /// ends the last list: the next list's start less its own.
+    /// </summary>
+    internal static int ListLength<TEnum>(int list) where TEnum : struct, Enum
     {
-      int next = (int)eMenuItemListIdx.MenuItemListMaxIdx;
-      foreach (int start in Enum.GetValues(typeof(eMenuItemListIdx)))
-        if (start > (int)list && start < next)
+      int next = int.MaxValue;
+      foreach (int start in Enum.GetValues(typeof(TEnum)))
+        if (start > list && start < next)
           next = start;
-      return next - (int)list;
+      return next - list;
     }
   }
 
@@ -192,16 +198,7 @@ namespace DeviceDriver.Types
   {
     private readonly int first;
 
-    internal CAttrValueEnumList(eEnumeratorsFirstIdx list) : base(ListLength(list)) { first = (int)list; }
-
-    private static int ListLength(eEnumeratorsFirstIdx list)
-    {
-      int next = (int)eEnumeratorsFirstIdx.lastplusone;
-      foreach (int start in Enum.GetValues(typeof(eEnumeratorsFirstIdx)))
-        if (start > (int)list && start < next)
-          next = start;
-      return next - (int)list;
-    }
+    internal CAttrValueEnumList(eEnumeratorsFirstIdx list) : base(ListLength<eEnumeratorsFirstIdx>((int)list)) { first = (int)list; }
 
     /// <summary>The position of the enumerator with this value, or -1.</summary>
     public int GetItem_ItemNo(uint value)
