@@ -13,8 +13,6 @@ namespace DeviceDriver.Tests
       return result;
     }
 
-    static object Local(Driver driver, eParamIdx param, eOnOfflineIdx idx = eOnOfflineIdx.OnLine) => driver.Value(param, idx);
-
     const eParamIdx Locking = eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING;
     const eParamIdx Backup = eParamIdx.idxParam_DTMObjects_0_LOCAL2_HMISTATELOCKING_BACKUP;
     const eParamIdx AccessCode = eParamIdx.idxParam_tbVorDisp_0_PARAM11_HMIACCESSCODE;
@@ -25,7 +23,7 @@ namespace DeviceDriver.Tests
       Driver driver = new Driver();
       driver.Write(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, (ushort)0x1F);
       Assert.Equal(eMethodExecStatus.Finished, Run(driver, eAttributeIdx.attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr));
-      Assert.Equal((byte)8, Local(driver, eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION));
+      Assert.Equal((byte)8, driver.Value(eParamIdx.idxParam___resource_block_2_0_LOCAL1_SIMULATION));
     }
 
     [Fact]
@@ -44,9 +42,9 @@ namespace DeviceDriver.Tests
     {
       Driver driver = new Driver();
       Run(driver, eAttributeIdx.attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr);
-      Assert.Equal((byte)1, Local(driver, eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE));
+      Assert.Equal((byte)1, driver.Value(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE));
       Run(driver, eAttributeIdx.attrIdx_DTMObjects_0_METHOD4_SetDownloadInactive_cil_method_definition_attr);
-      Assert.Equal((byte)0, Local(driver, eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE));
+      Assert.Equal((byte)0, driver.Value(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE));
     }
 
     [Fact]
@@ -55,13 +53,13 @@ namespace DeviceDriver.Tests
       Driver driver = new Driver();
       driver.Write(Locking, (ushort)61955);
       Assert.Equal(eMethodExecStatus.Finished, Run(driver, eAttributeIdx.attrIdx_DTMObjects_0_METHOD2_EnsureUnlockedDevice_cil_method_definition_attr, eOnOfflineIdx.OffLine));
-      Assert.Equal((ushort)61955, Local(driver, Backup, eOnOfflineIdx.OffLine));
+      Assert.Equal((ushort)61955, driver.Value(Backup, eOnOfflineIdx.OffLine));
 
       // the device stays locked: abort, and the saved state is rolled back
       Driver locked = new Driver();
       locked.Write(Locking, (ushort)61954);
       Assert.Equal(eMethodExecStatus.Aborted, Run(locked, eAttributeIdx.attrIdx_DTMObjects_0_METHOD2_EnsureUnlockedDevice_cil_method_definition_attr, eOnOfflineIdx.OffLine));
-      Assert.Equal((ushort)0, Local(locked, Backup, eOnOfflineIdx.OffLine));
+      Assert.Equal((ushort)0, locked.Value(Backup, eOnOfflineIdx.OffLine));
       Assert.Contains("can not be overriden", locked.Sdk.Messages[0]);
     }
 
@@ -75,8 +73,7 @@ namespace DeviceDriver.Tests
       driver.Write(AccessCode, 99f);
       driver.Interaction.SetValue(Backup, eOnOfflineIdx.OffLine, saved, null);
       Assert.Equal(eMethodExecStatus.Finished, Run(driver, eAttributeIdx.attrIdx_DTMObjects_0_METHOD3_RestoreDeviceLocking_cil_method_definition_attr, eOnOfflineIdx.OffLine));
-      driver.Device.Read(driver.Interaction.DevParameterGetTLOId(AccessCode), out byte[] device);
-      Assert.Equal(sent, System.BitConverter.ToSingle(device));
+      Assert.Equal(sent, System.BitConverter.ToSingle(Read(driver, AccessCode)));
     }
 
     [Fact]
@@ -112,8 +109,8 @@ namespace DeviceDriver.Tests
       driver.Write(eParamIdx.idxParam_tbVorDisp_0_PARAM13_HMIPRIVATECODE, 1234f);
       driver.Write(AccessCode, code);
       Assert.Equal(eMethodExecStatus.Finished, Run(driver, eAttributeIdx.attrIdx_DTMObjects_0_METHOD6_set_Access_Mode_cil_method_definition_attr));
-      Assert.Equal((ushort)state, Local(driver, Locking));
-      Assert.Equal(0f, Local(driver, AccessCode));
+      Assert.Equal((ushort)state, driver.Value(Locking));
+      Assert.Equal(0f, driver.Value(AccessCode));
     }
 
     [Theory]
@@ -127,7 +124,7 @@ namespace DeviceDriver.Tests
       driver.Write(eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, (ushort)assignment);
       driver.Write(eParamIdx.idxParam_tbVorTot_0_PARAM14_TOTSUM_UNIT, (ushort)4711);
       Run(driver, eAttributeIdx.attrIdx_DTMObjects_0_METHOD7_updateTotSumUnit_cil_method_definition_attr);
-      Assert.Equal((ushort)unit, Local(driver, eParamIdx.idxParam_tbVorTot_0_PARAM14_TOTSUM_UNIT));
+      Assert.Equal((ushort)unit, driver.Value(eParamIdx.idxParam_tbVorTot_0_PARAM14_TOTSUM_UNIT));
     }
 
     [Fact]
@@ -155,17 +152,17 @@ namespace DeviceDriver.Tests
       driver.Write(eParamIdx.idxParam___resource_block_2_0_PARAM11_DEV_TYPE, (ushort)4182);
       driver.Write(eParamIdx.idxParam___resource_block_2_0_PARAM12_DEV_REV, (byte)1);
       Run(driver, check, eOnOfflineIdx.OffLine);
-      Assert.Equal((byte)1, Local(driver, result, eOnOfflineIdx.OffLine));
+      Assert.Equal((byte)1, driver.Value(result, eOnOfflineIdx.OffLine));
       Assert.Empty(driver.Sdk.Messages);
 
       driver.Device.Write(driver.Interaction.DevParameterGetTLOId(eParamIdx.idxParam___resource_block_2_0_PARAM10_MANUFAC_ID), System.BitConverter.GetBytes(17u));
       Run(driver, check, eOnOfflineIdx.OffLine);
-      Assert.Equal((byte)2, Local(driver, result, eOnOfflineIdx.OffLine));
+      Assert.Equal((byte)2, driver.Value(result, eOnOfflineIdx.OffLine));
       Assert.StartsWith("Error: Wrong manufacturer", driver.Sdk.Messages[0]);
 
       driver.Device.Reachable = false;
       Run(driver, check, eOnOfflineIdx.OffLine);
-      Assert.Equal((byte)5, Local(driver, result, eOnOfflineIdx.OffLine));
+      Assert.Equal((byte)5, driver.Value(result, eOnOfflineIdx.OffLine));
     }
   }
 }
