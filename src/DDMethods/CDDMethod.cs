@@ -765,18 +765,19 @@ namespace DeviceDriver.DDMethods
 		#region passive ObserverCallback method
 		/// <summary>
 		/// Queues five values per observer callback, and WaitGetReceivedData removes them in the
-		/// same order. Callbacks may arrive on another thread, hence the lock.
+		/// same order. Callbacks may arrive on another thread, hence the lock. The semaphore counts
+		/// the queued callbacks, so two callbacks before a wait are two signals, not one.
 		/// </summary>
 		class ObserverCallbackReceiver
 		{
 			public readonly tObserverCallBack ObserverCallback;
 			readonly Queue _receivedCallbacks;
-			readonly AutoResetEvent _ReceivedEvent;
+			readonly Semaphore _ReceivedEvent;
 
 			public ObserverCallbackReceiver()
 			{
 				ObserverCallback = myCallBackMethod;
-				_ReceivedEvent = new AutoResetEvent(false);
+				_ReceivedEvent = new Semaphore(0, int.MaxValue);
 				_receivedCallbacks = new Queue();
 			}
 
@@ -798,7 +799,7 @@ namespace DeviceDriver.DDMethods
 			/// </summary>
 			public bool WaitGetReceivedData(int timeOutMsec, out IAttributeValueBase value, out tAttributeFlags attrflags, out tParamFlags paramflags, out int Attr, out eOnOfflineIdx Status)
 			{
-				bool rc = _receivedCallbacks.Count > 0 || (_ReceivedEvent.WaitOne(timeOutMsec, false) && _receivedCallbacks.Count > 0);
+				bool rc = _ReceivedEvent.WaitOne(timeOutMsec, false);
 				if (rc)
 				{
 					lock (_receivedCallbacks.SyncRoot)
@@ -831,7 +832,7 @@ namespace DeviceDriver.DDMethods
 					_receivedCallbacks.Enqueue(Attr);
 					_receivedCallbacks.Enqueue(Status);
 				}
-				_ReceivedEvent.Set();
+				_ReceivedEvent.Release();
 			}
 		}
 		#endregion
@@ -992,7 +993,7 @@ namespace DeviceDriver.DDMethods
 		{
 			bool result;
 			int len = System.Math.Min(dst.Length, maxlen) - 1;
-			if (len > src.Length)
+			if (len >= src.Length)
 			{
 				for (int i = 0; i < src.Length; i++)
 				{
@@ -2011,7 +2012,7 @@ namespace DeviceDriver.DDMethods
 				// first UTF-7 byte.
 				for (int i = 0; i < _string.Length; i++)
 					_string[i] = 0;
-				for (int i = 0; i < StrVal.Length && i <= maxlen; i++)
+				for (int i = 0; i < StrVal.Length && i < maxlen - 1; i++)
 				{
 					char c = StrVal[i];
 					byte[] buf = new byte[5];
@@ -2376,7 +2377,7 @@ namespace DeviceDriver.DDMethods
 				if (isCommError)
 					RetVal = eBIRC.BLTIN_FAIL_COMM_ERROR;
 				else
-					if (TimedOut)
+					if (TimedOut || Aborting)
 						RetVal = eBIRC.BLTIN_CANNOT_READ_VARIABLE;
 					else
 						if (readOk)
@@ -2484,7 +2485,8 @@ namespace DeviceDriver.DDMethods
 
 		/// <summary>
 		/// Offline, the value is pushed and the loop polls every 100 ms until the device reports a
-		/// response code or a communication error. Online, it returns right after SetValue and the
+		/// response code or a communication error; after 10 s without either it fails as a
+		/// communication error. Online, it returns right after SetValue and the
 		/// backup entry stays.
 		/// </summary>
 		private static int send_value(CDDMethodContext context, uint id, uint member_id)
@@ -2520,6 +2522,11 @@ namespace DeviceDriver.DDMethods
 					}
 					System.Threading.Thread.Sleep(100);
 					timeOutMsec += 100;
+					if (timeOutMsec >= 10000)
+					{
+						RetVal = eBIRC.BLTIN_FAIL_COMM_ERROR;
+						break;
+					}
 				}
                 // Once the value is on the device it must not be rolled back locally, so its
                 // backup entry is dropped.
