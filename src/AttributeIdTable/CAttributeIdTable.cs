@@ -6430,7 +6430,7 @@ namespace DeviceDriver.AttributeIdTable
 				{
 					// Only names under the add-on prefix are retried. Every other unknown name
 					// gives 0.
-					if(DDName.StartsWith("__DDC_ADDONS.0."))
+					if(DDName != null && DDName.StartsWith("__DDC_ADDONS.0."))
 					{
 						// Replace rewrites every occurrence, not only the prefix. For example,
 						// "__DDC_ADDONS.0.XYZ" becomes "ADDONSXYZ".
