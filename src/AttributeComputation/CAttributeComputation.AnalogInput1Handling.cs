@@ -1,5 +1,3 @@
-using SDKFFPROTOCOLLib;
-using SDKTYPELIBLib;
 using Types;
 using DeviceDriver.Types;
 

@@ -1,8 +1,6 @@
 using System;
 using Types;
-using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
-using SDKFFPROTOCOLLib;
 
 namespace DeviceDriver.AttributeComputation
 {

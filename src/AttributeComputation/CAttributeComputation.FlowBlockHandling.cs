@@ -1,6 +1,5 @@
 namespace DeviceDriver.AttributeComputation
 {
-   using DeviceDriver.DeviceInteraction;
    using DeviceDriver.Types;
    using global::Types;
 

@@ -1,16 +1,5 @@
 namespace DeviceDriver.AttributeComputation
 {
-	using DeviceDriver;
-	using DeviceDriver.Types;
-
-
-
-
-	using SDKFFPROTOCOLLib;
-
-
-
-
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/// <summary>

@@ -1,9 +1,5 @@
-using System.Reflection;
-using System.Diagnostics;
 using Types;
 using DeviceDriver.Types;
-using DeviceDriver.DeviceInteraction;
-using DEVDRVBase = DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,9 +1,4 @@
-
 using AttrIdx = DeviceDriver.Types.eAttributeIdx;
-using ParamIdx = DeviceDriver.Types.eParamIdx;
-using Types = DeviceDriver.Types;
-using CAttrValueEnum2 = DeviceDriver.Types.CAttrValueEnum2;
-using CAttributeComputation = DeviceDriver.AttributeComputation.CAttributeComputation;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,4 +1,3 @@
-using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;
 namespace DeviceDriver.AttributeComputation

@@ -1,6 +1,5 @@
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.DeviceInteraction;
 
 namespace DeviceDriver.AttributeComputation
 {

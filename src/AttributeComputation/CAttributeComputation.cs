@@ -1,8 +1,4 @@
-using System.Reflection.Emit;
-
 using Types;
-using DeviceDriver.DeviceInteraction;
-using DeviceDriver.AttributeComputation;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation

@@ -4,12 +4,8 @@ namespace DeviceDriver.DDMethods
 {
 	using System;
 	using System.Collections;
-	using System.Collections.Generic;
-	using System.Text;
 	using System.Threading;
-	using DeviceDriver;
 	using DeviceDriver.Types;
-	using DeviceDriver.AttributeComputation;
 	using global::Types;
 
 	/// <summary>

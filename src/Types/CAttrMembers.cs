@@ -1,5 +1,4 @@
 using Types;
-using DD  = DeviceDriver;
 
 namespace DeviceDriver.Types
 {
