@@ -465,7 +465,7 @@ namespace DeviceDriver.AttributeComputation
             }
             // Clearing ComputePending happens on every path, including those that wrote no new id,
             // so the attribute counts as read even when its label was left unchanged.
-            me.AttributeDelFlags(attr, idx, (tAttributeFlags)(tAttributeFlags.ComputePending));
+            me.AttributeDelFlags(attr, idx, tAttributeFlags.ComputePending);
             // Observers are told only after the label is written and the flag cleared, so anything
             // they read back sees the final string id and flag state; moving this call earlier
             // would hand them the stale value.

@@ -201,21 +201,21 @@ namespace DeviceDriver.AttributeComputation
                     // unconverted.
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-                        double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         // The argument order is the new unit first, then the value, then the old
                         // unit.
                         double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM9_SIMULATE2_SIMULATE_VALUE, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE1_EU_100, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE2_EU_0, idx, converted, null);
                     }
@@ -257,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 // The item's label is itself an attribute id, and the string id held by that
                 // attribute is the unit code.
-                eAttributeIdx labelAttr = (eAttributeIdx)unitList.GetItem_Label((ushort)itemNo);
+                eAttributeIdx labelAttr = unitList.GetItem_Label((ushort)itemNo);
                 CAttrValueStringId label = (CAttrValueStringId)me.AttributeGetValue(labelAttr, idx);
                 newUnit = label.value;
             }
@@ -293,55 +293,55 @@ namespace DeviceDriver.AttributeComputation
                     // Values are not converted while an upload or download is active.
                     if (!me.m_DeviceInteraction.UpDownloadActive)
                     {
-                        double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        double value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM8_OUT2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         double converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM8_OUT2_VALUE, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE1_EU_100, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE2_EU_0, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM17_LOW_CUT__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM17_LOW_CUT, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM7_PV2_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM7_PV2_VALUE, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM26_HI_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM26_HI_HI_LIM, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM28_HI_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM28_HI_LIM, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM30_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM30_LO_LIM, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM32_LO_LO_LIM__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM32_LO_LO_LIM, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM33_HI_HI_ALM5_VALUE, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM34_HI_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM34_HI_ALM5_VALUE, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM35_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM35_LO_ALM5_VALUE, idx, converted, null);
 
-                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
+                        value = Convert.ToDouble(((global::Types.IAttrValueSingleValueBase)me.AttributeGetValue(eAttributeIdx.attrIdx___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, idx)).GetValueAnyType());
                         converted = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
                         me.m_DeviceInteraction.SetValue(eParamIdx.idxParam___analog_input_block_0_PARAM36_LO_LO_ALM5_VALUE, idx, converted, null);
                     }
@@ -387,7 +387,7 @@ namespace DeviceDriver.AttributeComputation
             int itemNo = unitList.GetItem_ItemNo(unitsIndex);
             if (itemNo != -1)
             {
-                eAttributeIdx labelAttr = (eAttributeIdx)unitList.GetItem_Label((ushort)itemNo);
+                eAttributeIdx labelAttr = unitList.GetItem_Label((ushort)itemNo);
                 CAttrValueStringId label = (CAttrValueStringId)me.AttributeGetValue(labelAttr, idx);
                 newUnit = label.value;
             }

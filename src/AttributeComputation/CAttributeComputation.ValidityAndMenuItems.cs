@@ -16,10 +16,10 @@ namespace DeviceDriver.AttributeComputation
 				// when the first-line assignment is anything other than 61440. Either condition
 				// alone is enough, so the first-line check can still make this valid when the
 				// second line matches none of the codes.
-				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61457)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61959)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61461)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61500)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61501)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61456)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61958)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61458)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61984)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61463)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == (int)(61988)||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM14_HMIASSIGNLINE, idx)).value != (int)(61440))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61457||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61959||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61461||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61500||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61501||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61456||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61958||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61458||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61984||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61463||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM16_HMIASSIGNLINE2, idx)).value == 61988||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM14_HMIASSIGNLINE, idx)).value != 61440)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			// The value is written before ComputePending is cleared. Observers notified on
 			// the next line therefore never see a cleared flag next to a stale value.
@@ -38,10 +38,10 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// This is the same test as the totalizer handling menus use, so this parameter and
 				// those menus switch validity together.
-				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx)).value != (int)(61440))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx)).value != 61440)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			// Clear the flag only after the value is stored, so observers never read a stale value
 			// as current.
@@ -58,10 +58,10 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// A block needs the value 1 here; any other nonzero value still leaves the menu
 				// invalid.
-				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == (int)(1)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == (int)(1))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -74,10 +74,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU14_TotHandling_Menu1_cil_validity_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx)).value != (int)(61440))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx)).value != 61440)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -90,10 +90,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU23_ServiceAnalysis1_Menu1_cil_validity_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -106,10 +106,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU31_TotHandling_Menu1_OFFLINE_cil_validity_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx)).value != (int)(61440))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorTot_0_PARAM15_TOTASSIGN, idx)).value != 61440)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -122,10 +122,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU40_ServiceAnalysis1_Menu1_OFFLINE_cil_validity_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -137,10 +137,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU46_DTM_Simulation_FunctionBlocks_Menu_cil_validity_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == (int)(1)||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == (int)(1))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1||((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___discrete_output_block_0_LOCAL0__DDC_IsInstantiate, idx)).value == 1)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -152,10 +152,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_METHOD6_set_Access_Mode_cil_validity_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)(0))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -168,10 +168,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_METHOD7_updateTotSumUnit_cil_validity_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == (int)(0))
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(true);
+				if (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0)
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = true;
 				else
-				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value =(bool)(false);
+				((CAttrValueBoolean)me.AttributeGetValue (attr, idx)).value = false;
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -184,12 +184,12 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU11_OperationMode_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, tListItemFlags.flgListItemEnable);				
 				 // Item 2 is enabled in both locking states 61955 and 61956. The menus below enable
 				 // their optional items in 61956 only.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61955) ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, tListItemFlags.flgListItemEnable);				
 			}
 			// Run only after all item flags are final, so observers see one complete enabled set.
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
@@ -203,11 +203,11 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU14_TotHandling_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, tListItemFlags.flgListItemEnable);				
 				 // The item stays visible unless this branch runs, because the reset at the start
 				 // cleared it.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -219,11 +219,11 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU15_Comm_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, tListItemFlags.flgListItemEnable);				
 				 // Hide item 2 only in locking state 61956.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -236,13 +236,13 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU18_SensData_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, tListItemFlags.flgListItemEnable);				
 				 // Each conditional range re-reads the locking parameter. Both reads use the same
 				 // idx, so they give the same state.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -254,9 +254,9 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU19_Supervision_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -269,17 +269,17 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU22_AmplifierVersion_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, tListItemFlags.flgListItemEnable);				
 				 // The enabled ranges alternate in a fixed order. Locking state 61956 enables all ten
 				 // items, 0 to 9.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,4, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,5, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 6,7, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 8,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 9,9, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,4, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,5, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 6,7, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 8,8, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 9,9, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -291,11 +291,11 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU28_OperationMode_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, tListItemFlags.flgListItemEnable);				
 				 // Item 2 is enabled for locking states 61955 and 61956, the same as online.
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61955) ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61955 ||((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,3, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -308,9 +308,9 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU31_TotHandling_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -323,10 +323,10 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU32_Comm_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -339,11 +339,11 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU35_SensData_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,4, tListItemFlags.flgListItemEnable);				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 5,6, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 7,8, tListItemFlags.flgListItemEnable);				
 			}
 			me.AttributeDelFlags (attr, idx, tAttributeFlags.ComputePending);
 			me.AttributeInformObservers (attr, idx);
@@ -356,9 +356,9 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU36_Supervision_Menu1_OFFLINE_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags( (tListItemFlags)(tListItemFlags.flgListItemEnable ));
-				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
-				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == (int)(61956))((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, (tListItemFlags)(tListItemFlags.flgListItemEnable ));				
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
+				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,3, tListItemFlags.flgListItemEnable);				
+				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 4,6, tListItemFlags.flgListItemEnable);				
 			}
 			// Clear the flag after the enabling pass, so observers are not told about a partly
 			// updated item list.

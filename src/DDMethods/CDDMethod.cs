@@ -292,8 +292,7 @@ namespace DeviceDriver.DDMethods
 		/// </summary>
 		private static void ExecuteDDMethod(DeviceDriver.AttributeComputation.CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl, string MethodName, Action<CDDMethodContext> body)
 		{
-			DeviceDriver.AttributeComputation.CProducerConsumer producerConsumer = (DeviceDriver.AttributeComputation.CProducerConsumer)me;
-			CDDMethodContext context = new CDDMethodContext(producerConsumer, attr, OnOffl, MethodName);
+			CDDMethodContext context = new CDDMethodContext(me, attr, OnOffl, MethodName);
 			try
 			{
 				try
@@ -1301,7 +1300,7 @@ namespace DeviceDriver.DDMethods
 				object tmp = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr, eOnOfflineIdx.OnLine, out attrFlags, out paramFlags);
 				if ((attrFlags & tAttributeFlags.PA_SENT) != 0)
 				{
-					CMethodGUIBase.eButtonStatus newStatus = (CMethodGUIBase.eButtonStatus)((IAttrValueUnsignedInteger1)(IAttrValueEnum1)tmp).GetValue();
+					CMethodGUIBase.eButtonStatus newStatus = (CMethodGUIBase.eButtonStatus)((IAttrValueEnum1)tmp).GetValue();
 					if (newStatus == CMethodGUIBase.eButtonStatus.Activated)
 						break;
 				}
@@ -1999,7 +1998,7 @@ namespace DeviceDriver.DDMethods
 				string StrVal = string.Empty;
 				if (IL_Pos != -1)
 				{
-					eAttributeIdx ElemAttrIdx = (eAttributeIdx)STATi.GetItem_Label((ushort)IL_Pos);
+					eAttributeIdx ElemAttrIdx = STATi.GetItem_Label((ushort)IL_Pos);
 					IAttributeValueBase ElemValue = context.m_AttributeComputation.AttributeGetValue(ElemAttrIdx, context.m_OnOffl);
 					StrVal = (ElemValue as CAttrValueStringId).GetValue();
 				}
@@ -2020,8 +2019,7 @@ namespace DeviceDriver.DDMethods
 					{
 						System.Text.Encoding.UTF7.GetBytes(StrVal, i, 1, buf, 0);
 					}
-					sbyte sb = (sbyte)buf[0];
-					_string[i] = (sbyte)sb;
+					_string[i] = (sbyte)buf[0];
 				}
 			}
 			else
@@ -2558,7 +2556,7 @@ namespace DeviceDriver.DDMethods
 			eParamIdx paramIdx = mapItemXMember2Param(id, member_id, out len);
 			IParamValue paramVal = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue(paramIdx, context.m_OnOffl);
 			CAttrValueMembers mems = paramVal as CAttrValueMembers;
-			eAttributeIdx member = (eAttributeIdx)mems.GetItem_Reference((ushort)len);
+			eAttributeIdx member = mems.GetItem_Reference((ushort)len);
 			return (uint)eBIRC.BLTIN_NOT_IMPLEMENTED;
 		}
 
