@@ -721,10 +721,9 @@ namespace DeviceDriver.AttributeComputation
 				break;
 			}
 			}
-			// Clearing flag 0x4 runs after every branch, including those that left the string id
-			// untouched, so the attribute is no longer marked with that flag even when its text
-			// did not change.
-			me.AttributeDelFlags (attr, idx, ((global::Types.tAttributeFlags) 0x4));
+			// Clearing ComputePending runs after every branch, including those that left the string
+			// id untouched, so the attribute is no longer pending even when its text did not change.
+			me.AttributeDelFlags (attr, idx, global::Types.tAttributeFlags.ComputePending);
 			// Observers are told only after the flag is cleared, so any observer that reads the
 			// attribute flags sees the updated state.
 			me.AttributeInformObservers (attr, idx);

@@ -247,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
             newUnit = 0;
             uint unitsIndex = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX, idx)).value;
             // The unit list's own computation runs first, so the lookup uses a current list.
-            eAttributeIdx unitListAttr = CAttributeIdTable.GetTLOAttributeId(315, 8);
+            eAttributeIdx unitListAttr = CAttributeIdTable.GetTLOAttributeId(315, (int)CDevicePreferenceAccess.formatTableSelect.ExtensionFormatTable);
             if (Attribute_const[(int)unitListAttr].StartCompute != null)
                 Attribute_const[(int)unitListAttr].StartCompute.Invoke(me, unitListAttr, idx);
             CAttrValueEnumList unitList = (CAttrValueEnumList)me.AttributeGetValue(unitListAttr, idx);
@@ -380,7 +380,7 @@ namespace DeviceDriver.AttributeComputation
             newUnit = 0;
             uint unitsIndex = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
             // The list's computation runs before the lookup, as in the transducer resolver.
-            eAttributeIdx unitListAttr = CAttributeIdTable.GetTLOAttributeId(319, 8);
+            eAttributeIdx unitListAttr = CAttributeIdTable.GetTLOAttributeId(319, (int)CDevicePreferenceAccess.formatTableSelect.ExtensionFormatTable);
             if (Attribute_const[(int)unitListAttr].StartCompute != null)
                 Attribute_const[(int)unitListAttr].StartCompute.Invoke(me, unitListAttr, idx);
             CAttrValueEnumList unitList = (CAttrValueEnumList)me.AttributeGetValue(unitListAttr, idx);

@@ -276,8 +276,8 @@ namespace DeviceDriver.DDMethods
 					int detailsLen = 0;
 					// The text for the result comes from the status labels of item 859, and the
 					// details come from item 861, limited to 10240 bytes.
-					get_status_string(context, __ddc__item_id(859), 0, result, statusText, 255);
-					detailsLen = 10240;
+					get_status_string(context, __ddc__item_id(859), 0, result, statusText, statusText.Length);
+					detailsLen = details.Length;
 					get_string_value(context, __ddc__item_id(861), 0, details, ref detailsLen);
 					__DDC__FDTErrorMessage2(context, statusText, details);
 				}
