@@ -18,20 +18,20 @@ namespace DeviceDriver.AttributeComputation
             // The line assignment is read for the same idx as the attribute being written, so an
             // online label follows the online parameter and an offline label follows the offline
             // one.
-            UInt16 help =  ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM14_HMIASSIGNLINE, idx)).value;
+            UInt16 code = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorDisp_0_PARAM14_HMIASSIGNLINE, idx)).value;
 
             // Only the three assignment codes listed below give a label; for any other assignment
             // the attribute keeps whatever string id it held, yet it is still marked as read and
             // observers are still told.
-            switch (help)
+            switch (code)
             {
-                // Volume flow takes its unit from the volume flow system unit parameter, reusing
-                // help for the unit code once the assignment code is no longer needed.
+                // Volume flow takes its unit from the volume flow system unit parameter; code then
+                // holds the unit code in place of the assignment code, which is no longer needed.
                 case 61959: //volume flow
-                    help = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM14_SYSUNITVOLFLOW, idx)).value;
+                    code = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM14_SYSUNITVOLFLOW, idx)).value;
                     // An unknown unit code matches no case and leaves the previous label in place;
                     // there is no default branch.
-                    switch (help)
+                    switch (code)
                     {
 
                         // Codes 1347 to 1359 map one to one onto string ids 6 to 18, so code 1350
@@ -305,8 +305,8 @@ namespace DeviceDriver.AttributeComputation
                 // Mass flow takes its unit from the mass flow system unit parameter; its string
                 // ids, 62 to 85, do not overlap the volume flow ids.
                 case 61958:
-                    help = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM16_SYSUNITMASSFLOW, idx)).value;
-                    switch (help)
+                    code = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM16_SYSUNITMASSFLOW, idx)).value;
+                    switch (code)
                     {
                         // Codes 1318 to 1333 map one to one onto ids 62 to 77, so code 1325 gives
                         // id 69 (1325 - 1256).
@@ -389,8 +389,8 @@ namespace DeviceDriver.AttributeComputation
                 // Standard volume flow takes its unit from the standard volume flow system unit
                 // parameter; its string ids, 86 to 101, follow the mass flow range.
                 case 61984:
-                    help = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM18_SYSUNITSTDVOLFLOW, idx)).value;
-                    switch (help)
+                    code = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_tbVorFlow72_0_PARAM18_SYSUNITSTDVOLFLOW, idx)).value;
+                    switch (code)
                     {
                         // Codes 1522 to 1525 give ids 86 to 89 and codes 1532 to 1535 give ids 90
                         // to 93, so the six codes 1526 to 1531 between them get no id of their

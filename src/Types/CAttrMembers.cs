@@ -19,10 +19,10 @@ namespace DeviceDriver.Types
       /// The arguments are stored as given, with no checks. A reference that isn't a valid
       /// attribute index is kept and only shows up when it is looked up.
       /// </summary>
-      internal tMember_const(ushort f, ushort s, eAttributeIdx attrIdx)
+      internal tMember_const(ushort label, ushort help, eAttributeIdx attrIdx)
       {
-        this.label = f;
-        this.help = s;
+        this.label = label;
+        this.help = help;
         this.reference = attrIdx;
       }
   
