@@ -916,8 +916,8 @@ namespace DeviceDriver.AttributeIdTable
 				mhtHash.Add("DTMOBJECTS.0.",854);
 				mhtHash.Add("DTMOBJECTS.0._DDC_ISINSTANTIATE",855);
 				mhtHash.Add("DTMObjects",856);
-				// Add-on names. Line 6374 rewrites a name under this prefix that has no entry of
-				// its own.
+				// Add-on names. The switch's default branch below rewrites a name under this
+				// prefix that has no entry of its own.
 				mhtHash.Add("__DDC_ADDONS.0.DDC_MENU_TOP",857);
 				// This key is a constant defined elsewhere in the class. Its value must not equal
 				// any other key, or Add throws while the table is being built.

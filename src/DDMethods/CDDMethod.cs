@@ -1138,9 +1138,9 @@ namespace DeviceDriver.DDMethods
 			{
 				AppendToBackup(context, dst_id, dst_member_id, dstVar.GetValueBytes());
 
-				int AttributeValueById__index = 0;
+				int index = 0;
 				byte[] srcBytes = srcVar.GetValueBytes();
-				dstVar.SetValueBytes(srcBytes, ref AttributeValueById__index);
+				dstVar.SetValueBytes(srcBytes, ref index);
 			}
 			else
 				RetVal = eBIRC.BLTIN_WRONG_DATA_TYPE;
@@ -2112,10 +2112,10 @@ namespace DeviceDriver.DDMethods
 				byte[] destBytes = new byte[size];
 				int i;
 				for (i = 0; i < size; i++)  destBytes[i] = (byte)data[i];
-				int AV_Index = 0;
-				paramVal.SetValueBytes(destBytes, ref AV_Index);
+				int index = 0;
+				paramVal.SetValueBytes(destBytes, ref index);
 				// Success only if SetValueBytes consumed exactly size bytes.
-				if (AV_Index == size)
+				if (index == size)
 					RetVal = eBIRC.BLTIN_SUCCESS;
 				else
 					RetVal = eBIRC.BLTIN_BUFFER_TOO_SMALL;
@@ -2472,8 +2472,8 @@ namespace DeviceDriver.DDMethods
                 eParamIdx Prm_Idx = mapItemXMember2Param( cv.itemId, cv.memberId, out length );
                 IParamValue Param_value = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue( Prm_Idx, context.m_OnOffl );
 
-                int IdxAV = 0;
-                Param_value.SetValueBytes( cv.value, ref IdxAV );
+                int index = 0;
+                Param_value.SetValueBytes( cv.value, ref index );
             }
         }
 
