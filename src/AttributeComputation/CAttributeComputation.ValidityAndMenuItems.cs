@@ -198,14 +198,14 @@ namespace DeviceDriver.AttributeComputation
 
 		/// <summary>
 		/// Item 0 is always enabled. Item 1 is enabled only in locking state 61956, so in other
-		/// states only the reset leaves it visible.
+		/// states the reset leaves it disabled.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU14_TotHandling_Menu1_cil_menu_items_attr(CAttributeComputation me,eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			{
 				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
 				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,0, tListItemFlags.flgListItemEnable);				
-				 // The item stays visible unless this branch runs, because the reset at the start
+				 // The item stays disabled unless this branch runs, because the reset at the start
 				 // cleared it.
 				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 1,1, tListItemFlags.flgListItemEnable);				
 			}
@@ -221,7 +221,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).ResetItem_Flags(tListItemFlags.flgListItemEnable);
 				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 0,1, tListItemFlags.flgListItemEnable);				
-				 // Hide item 2 only in locking state 61956.
+				 // Enable item 2 only in locking state 61956.
 				 if (((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue (eParamIdx.idxParam_tbVorDisp_0_PARAM12_HMISTATELOCKING, idx)).value == 61956)((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 2,2, tListItemFlags.flgListItemEnable);				
 				((CAttrValueListValueBase)me.AttributeGetValue (attr, idx)).SetItem_Flags( 3,8, tListItemFlags.flgListItemEnable);				
 			}
