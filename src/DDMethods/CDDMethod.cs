@@ -18,6 +18,11 @@ namespace DeviceDriver.DDMethods
 		/// </summary>
 		static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(CDDMethod));
 
+		/// <summary>
+		/// How long read_value and send_value wait offline for the device before they give up.
+		/// </summary>
+		const int OfflineWaitLimitMsec = 10000;
+
 		#region DD Methods
 		internal static void DDMethod_attrIdx___resource_block_2_0_METHOD1_get_Simulation_from_BlockError_cil_method_definition_attr(DeviceDriver.AttributeComputation.CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx OnOffl)
 		{
@@ -2360,7 +2365,7 @@ namespace DeviceDriver.DDMethods
 				else
 				{
 				 timeOutMsec += 1000;
-				 TimedOut = (timeOutMsec >= 10000);
+				 TimedOut = (timeOutMsec >= OfflineWaitLimitMsec);
 				 Aborting = context.m_AttributeComputation.SDKModule.isOfflineAborted();
 				 if (Aborting || TimedOut)
 				     break;
@@ -2516,7 +2521,7 @@ namespace DeviceDriver.DDMethods
 					}
 					System.Threading.Thread.Sleep(100);
 					timeOutMsec += 100;
-					if (timeOutMsec >= 10000)
+					if (timeOutMsec >= OfflineWaitLimitMsec)
 					{
 						RetVal = eBIRC.BLTIN_FAIL_COMM_ERROR;
 						break;
